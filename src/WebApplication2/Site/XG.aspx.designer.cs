@@ -1,0 +1,11 @@
+namespace WebApplication2.Site
+{
+    public partial class 改
+    {
+        protected global::System.Web.UI.WebControls.GridView GridView1;
+
+        protected global::System.Web.UI.WebControls.Button Button1;
+
+        protected global::System.Web.UI.WebControls.TextBox TextBox1;
+    }
+}
