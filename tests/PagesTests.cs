@@ -48,5 +48,6 @@ public class PagesTests
         int id = UsersBLLTests.Add(bll, Guid.NewGuid().ToString(), null);
         string name = Guid.NewGuid().ToString();
         Assert.Contains("<td>" + name + "</td><td>新地址</td>", Post("Site/XG.aspx", name + ",新地址," + id));
+        bll.Deletesth(id);
     }
 }

@@ -26,7 +26,9 @@ public class UsersBLLTests
         int id = Add(bll, name, null);
         Assert.Equal(name, bll.GetByID(id)[0].名字);
         Assert.Equal(DBNull.Value, bll.GetByID(id)[0]["地址"]);
-        Assert.Equal("", bll.GetByID(Add(bll, name + "e", ""))[0].地址);
+        int other = Add(bll, name + "e", "");
+        Assert.Equal("", bll.GetByID(other)[0].地址);
+        bll.Deletesth(other);
 
         Assert.True(bll.UP("新名字", "新地址", id));
         Assert.Equal("新名字新地址", bll.GetByID(id)[0].名字 + bll.GetByID(id)[0].地址);
