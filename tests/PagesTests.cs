@@ -39,6 +39,7 @@ public class PagesTests
     {
         string name = Guid.NewGuid().ToString();
         int id = UsersBLLTests.Add(bll, name, "地址");
+        Assert.Contains(name, Post("Site/SC.aspx", "x"));
         Assert.DoesNotContain(name, Post("Site/SC.aspx", id.ToString()));
     }
 
@@ -47,7 +48,8 @@ public class PagesTests
     {
         int id = UsersBLLTests.Add(bll, Guid.NewGuid().ToString(), null);
         string name = Guid.NewGuid().ToString();
-        Assert.Contains("<td>" + name + "</td><td>新地址</td>", Post("Site/XG.aspx", name + ",新地址," + id));
+        Assert.Contains("<td>" + name + "</td><td>新,地址</td>", Post("Site/XG.aspx", name + ",新,地址," + id));
+        Assert.Contains(name, Post("Site/XG.aspx", "x"));
         bll.Deletesth(id);
     }
 }

@@ -18,9 +18,9 @@ namespace WebApplication2.Site
 
         protected void Button1_Click(object sender, EventArgs e)
         {
-            // Non-numeric text throws FormatException; the result goes to the console, not the
-            // page.
-            Console.WriteLine(bll.Deletesth(Convert.ToInt32(TextBox1.Text)));
+            // Non-numeric text deletes nothing and prints False; the result goes to the console,
+            // not the page.
+            Console.WriteLine(int.TryParse(TextBox1.Text, out int ID1) && bll.Deletesth(ID1));
             // Rebinds after the delete so the removed row disappears.
             GridView1.DataSource = bll.GetAll();
             GridView1.DataBind();

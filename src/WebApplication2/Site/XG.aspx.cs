@@ -17,11 +17,12 @@ namespace WebApplication2.Site
 
         protected void Button1_Click(object sender, EventArgs e)
         {
-            // Expects "name,address,number"; fewer than three parts throws, and extra commas shift
-            // the fields.
+            // Expects "name,address,number"; the number is the last part, and commas between
+            // belong to the address. Fewer than three parts or no number prints False.
             string[] w = TextBox1.Text.Split(',');
             // The address is never null here, so an empty part stores an empty value, not NULL.
-            Console.WriteLine(bLL.UP(w[0], w[1], Convert.ToInt32(w[2])));
+            Console.WriteLine(w.Length > 2 && int.TryParse(w[w.Length - 1], out int ID1)
+                && bLL.UP(w[0], string.Join(",", w, 1, w.Length - 2), ID1));
             GridView1.DataSource = bLL.GetAll();
             GridView1.DataBind();
         }
