@@ -13,7 +13,7 @@ public class UsersBLL
     /// <summary>
     /// Creates the table adapter on first use and reuses it for the life of this object.
     /// </summary>
-    protected WebApplication2.App_Code.DAL.DataSet1TableAdapters.客人TableAdapter Get
+    protected WebApplication2.App_Code.DAL.DataSet1TableAdapters.客人TableAdapter Adapter
     {
         get 
         {
@@ -28,12 +28,12 @@ public class UsersBLL
     [System.ComponentModel.DataObjectMethodAttribute(System.ComponentModel.DataObjectMethodType.Select, true)]
     public WebApplication2.App_Code.DAL.DataSet1.客人DataTable GetAll()
     {
-        return this.Get.GetData();
+        return this.Adapter.GetData();
     }
     [System.ComponentModel.DataObjectMethodAttribute(System.ComponentModel.DataObjectMethodType.Select, true)]
     public WebApplication2.App_Code.DAL.DataSet1.客人DataTable GetByID(int ID1)
     {
-        return this.Get.GetDataByID(ID1);
+        return this.Adapter.GetDataByID(ID1);
 
     }
     [System.ComponentModel.DataObjectMethodAttribute(System.ComponentModel.DataObjectMethodType.Insert, true)]
@@ -54,14 +54,14 @@ public class UsersBLL
             DR.Set地址Null();
         }
         DT.Add客人Row(DR);
-        int num = this.Get.Update(DT);
+        int num = this.Adapter.Update(DT);
         // Reports success only when exactly one row was written.
         return num == 1;
     }
     [System.ComponentModel.DataObjectMethodAttribute(System.ComponentModel.DataObjectMethodType.Update, true)]
     public bool UP(string name, string Ad, int ID1)
     {
-        WebApplication2.App_Code.DAL.DataSet1.客人DataTable DT= this.Get.GetDataByID(ID1);
+        WebApplication2.App_Code.DAL.DataSet1.客人DataTable DT= this.Adapter.GetDataByID(ID1);
         // An unknown number returns false and issues no update.
         if (DT.Count==0)
         {
@@ -78,14 +78,14 @@ public class UsersBLL
         {
             DR.Set地址Null();
         }
-        int num = this.Get.Update(DR);
+        int num = this.Adapter.Update(DR);
         return num==1;
     }
     [System.ComponentModel.DataObjectMethodAttribute(System.ComponentModel.DataObjectMethodType.Delete, true)]
     public bool Deletesth(int ID1)
     {
         // Returns false when no row has this number, or when more than one row is removed.
-        int num = this.Get.Delete(ID1);
+        int num = this.Adapter.Delete(ID1);
         return num == 1;
     }
 }
