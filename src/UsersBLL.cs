@@ -54,9 +54,8 @@ public class UsersBLL
             DR.Set地址Null();
         }
         DT.Add客人Row(DR);
-        int num = this.Adapter.Update(DT);
         // Reports success only when exactly one row was written.
-        return num == 1;
+        return this.Adapter.Update(DT) == 1;
     }
     [System.ComponentModel.DataObjectMethodAttribute(System.ComponentModel.DataObjectMethodType.Update, true)]
     public bool UP(string name, string Ad, int ID1)
@@ -78,14 +77,12 @@ public class UsersBLL
         {
             DR.Set地址Null();
         }
-        int num = this.Adapter.Update(DR);
-        return num==1;
+        return this.Adapter.Update(DR) == 1;
     }
     [System.ComponentModel.DataObjectMethodAttribute(System.ComponentModel.DataObjectMethodType.Delete, true)]
     public bool Deletesth(int ID1)
     {
         // Returns false when no row has this number, or when more than one row is removed.
-        int num = this.Adapter.Delete(ID1);
-        return num == 1;
+        return this.Adapter.Delete(ID1) == 1;
     }
 }
